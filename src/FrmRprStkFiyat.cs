@@ -37,6 +37,34 @@ namespace TfonStokReports
             InitializeComponent();
         }
 
+        private System.ComponentModel.IContainer components;
+        private SqlConnection Baglan;
+        private SqlCommand komut;
+        private Messages Msg;
+        private bool Bekle;
+
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Islemler.Command.Connection = new SqlConnection(args[0]);
+            Application.Run(new FrmRprStkFiyat());
+        }
+
+        private void InitializeComponent()
+        {
+            this.Text = "Stok Fiyat Raporu";
+        }
+
+        private void FrmRprStkFiyat_Load(object sender, EventArgs e)
+        {
+            komut.Connection = Baglan;
+        }
+
+        private void FrmRprStkFiyat_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Baglan.Dispose();
+        }
+
         [DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
